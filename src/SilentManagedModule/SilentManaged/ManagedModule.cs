@@ -1,0 +1,68 @@
+using CSharpFramework;
+using SilentManaged;
+
+namespace SilentManaged
+{
+	public class ManagedModule
+	{
+		public static void OnSceneChanged(object sender, SceneChangedArgs e)
+		{
+		}
+
+		unsafe public static int AdapterCount()
+		{
+			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+
+			int resCount = Module1.VideoSettings_GetAdapterCount(pVS);
+
+			return resCount;
+		}
+
+		unsafe public static int GetAdapter()
+		{
+			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+
+			int resCount = Module1.VideoSettings_GetAdapter(pVS);
+
+			return resCount;
+		}
+
+		unsafe public static void SetAdapter(int a_iAdapter)
+		{
+			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+
+			Module1.VideoSettings_SetAdapter(pVS, a_iAdapter);
+		}
+
+		unsafe public static int ResolutionCount(int a_iAdapter)
+		{
+			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+
+			int resCount = Module1.VideoSettings_GetResolutionCount(pVS, a_iAdapter);
+
+			return resCount;
+		}
+
+		unsafe public static void CompileGame()
+		{
+			EditorLogic_cl* pCommonLogic = Module1.EditorLogic_cl_GetCommonLogic();
+			Module1.EditorLogic_cl_CompileGame(pCommonLogic);
+			EditorManager.Scene.UpdateView(true);
+		}
+		 
+        unsafe public static void EnableShowGridCellInfos(System.Boolean a_bEnable)
+        {
+            Module1.VideoSettings_SetShowGridCellInfos(Module1.GetVideoSettings(), (System.Boolean)a_bEnable);
+            EditorManager.Scene.UpdateView(true);
+        }
+
+		public static void ReloadLanguageFiles()
+		{
+
+			Module1.ReloadLanguageFile1();
+			Module1.ReloadLanguageFile2();
+			Module1.ReloadLanguageFile3();
+			Module1.ReloadLanguageFile4();
+		}
+	}
+}
