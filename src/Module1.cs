@@ -47,9 +47,93 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static int FiberRefCount;
 
+	internal static uint __native_dllmain_reason;
+
+	internal static uint __native_vcclrit_reason;
+
+	internal static __enative_startup_state __native_startup_state;
+
+	internal static bool ep;
+
+	internal static bool er;
+
+	internal static int es;
+
+	internal static bool ev;
+
+	internal unsafe static delegate*<void>* ft;
+
+	internal unsafe static delegate*<void>* fu;
+
+	internal static uint fs;
+
+	internal static float mk;
+
+	internal static float ml;
+
+	internal static float oj;
+
+	internal static float oh;
+
+	internal static float ou;
+
+	internal static float ot;
+
+	internal static float pe;
+
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void* _getFiberPtrId();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool vv();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool vw();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void vy();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void wm(LanguageSupport* value0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void wp();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public static extern object xg();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void xf(object value0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void xh();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void acr();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void* acv(uint value0, int value1);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void _app_exit_callback();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void _exit_callback();
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -148,7 +232,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CEntityContainer* adm();
+	public unsafe static extern CEntityContainer* GetEntityContainer();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -242,27 +326,27 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aee(CubeMapHandle_cl* value0);
+	public unsafe static extern void VisCubemapEntity_cl_UpdateCubemap(CubeMapHandle_cl* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aef(CubeMapHandle_cl* value0, float value1, float value2);
+	public unsafe static extern void VisCubemapEntity_cl_SetClipPlanes(CubeMapHandle_cl* value0, float value1, float value2);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aeg(CubeMapHandle_cl* value0, int value1);
+	public unsafe static extern void VisCubemapEntity_cl_SetBlurPasses(CubeMapHandle_cl* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aeh(CubeMapHandle_cl* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
+	public unsafe static extern void VisCubemapEntity_cl_SetAutoGenMipMaps(CubeMapHandle_cl* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aei(CubeMapHandle_cl* value0, int value1);
+	public unsafe static extern void VisCubemapEntity_cl_SetRenderFilterMask(CubeMapHandle_cl* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -307,7 +391,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int aer(VisBaseEntity_cl* value0, sbyte* value1);
+	public unsafe static extern int VisBaseEntity_cl_SetMesh(VisBaseEntity_cl* value0, sbyte* value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -353,7 +437,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern VString* afa(VString* value0, sbyte* value1);
+	public unsafe static extern VString* VString_VString(VString* value0, sbyte* value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -403,7 +487,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afl(VString* value0);
+	public unsafe static extern void VString_Free(VString* value0);
 
 	[DllImport("msvcp90.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -423,17 +507,17 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afn(VisBaseEntity_cl* value0, float value1);
+	public unsafe static extern void VisBaseEntity_cl_SetFarClipDistance(VisBaseEntity_cl* value0, float value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afo(VisBaseEntity_cl* value0, sbyte value1);
+	public unsafe static extern void VisBaseEntity_cl_SetPrimarySortingKey(VisBaseEntity_cl* value0, sbyte value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afp(VisBaseEntity_cl* value0, float value1);
+	public unsafe static extern void VisBaseEntity_cl_SetLightmapGranularity(VisBaseEntity_cl* value0, float value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -448,17 +532,17 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afs(VisBaseEntity_cl* value0, int value1);
+	public unsafe static extern void VisBaseEntity_cl_SetVisibleBitmask(VisBaseEntity_cl* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aft(VisBaseEntity_cl* value0, uint value1);
+	public unsafe static extern void VisBaseEntity_cl_SetLightInfluenceBitmask(VisBaseEntity_cl* value0, uint value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void afu(VisBaseEntity_cl* value0, int value1);
+	public unsafe static extern void VisBaseEntity_cl_SetCastDynamicShadows(VisBaseEntity_cl* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -841,13 +925,59 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ais(CParticle* value0, float value1, float value2, float value3);
+	public unsafe static extern void ParticleEmitter_cl_SetOrientation(CParticle* value0, float value1, float value2, float value3);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_SetUniformScaling(VisObject3D_cl* value0, float value1);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_Restart(VisObject3D_cl* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_Pause(VisObject3D_cl* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_Halt(VisObject3D_cl* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool ait(CParticle* value0, sbyte* value1);
+	public unsafe static extern bool ParticleEmitter_cl_IsHalted(VisObject3D_cl* value0);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_AddConstraint(VisObject3D_cl* value0, VisParticleConstraint_cl* value1);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_ComputeLastBoundingBox(VisObject3D_cl* value0, VisParticleConstraint_cl* value1, [MarshalAs(UnmanagedType.U1)] bool value2);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_RemoveConstraint(VisObject3D_cl* value0, VisParticleConstraint_cl* value1);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void ParticleEmitter_cl_RemoveAllConstraints(VisObject3D_cl* value0);
+
+	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool CParticle_LoadEffect(CParticle* value0, sbyte* value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -857,7 +987,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CParticle* aiv(CParticle* value0);
+	public unsafe static extern CParticle* CParticle_CParticle(CParticle* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -882,7 +1012,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aja(VisParticleEffect_cl* value0, int value1);
+	public unsafe static extern void VisParticleEffect_cl_SetVisibleBitmask(VisParticleEffect_cl* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -976,7 +1106,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern VisParticleConstraint_cl* ajr(VisParticleConstraint_cl* value0, int value1, float value2);
+	public unsafe static extern VisParticleConstraint_cl* VisParticleConstraint_cl_VisParticleConstraint_cl(VisParticleConstraint_cl* value0, int value1, float value2);
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -996,7 +1126,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CTrigger* aju(CTrigger* value0);
+	public unsafe static extern CTrigger* CTrigger_CTrigger(CTrigger* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1006,7 +1136,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ajw(CTrigger* value0);
+	public unsafe static extern void CTrigger_UpdateVisibilityCollectorNodes(CTrigger* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1021,7 +1151,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern Config* ajy();
+	public unsafe static extern Config* GetVideoSettings();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1102,22 +1232,22 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void akp();
+	public unsafe static extern void ReloadLanguageFile1();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void akq();
+	public unsafe static extern void ReloadLanguageFile2();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void akr();
+	public unsafe static extern void ReloadLanguageFile3();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aks();
+	public unsafe static extern void ReloadLanguageFile4();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1232,7 +1362,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void alm(Config* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
+	public unsafe static extern void VideoSettings_SetShowGridCellInfos(Config* value0, [MarshalAs(UnmanagedType.U1)] bool value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1247,12 +1377,12 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CGame* alp();
+	public unsafe static extern CGame* EditorLogic_cl_GetCommonLogic();
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void alq(CGame* value0);
+	public unsafe static extern void EditorLogic_cl_CompileGame(CGame* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1267,22 +1397,22 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int alt(Config* value0, int value1);
+	public unsafe static extern int VideoSettings_GetResolutionCount(Config* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void alu(Config* value0, int value1);
+	public unsafe static extern void VideoSettings_SetAdapter(Config* value0, int value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int alv(Config* value0);
+	public unsafe static extern int VideoSettings_GetAdapterCount(Config* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int alw(Config* value0);
+	public unsafe static extern int VideoSettings_GetAdapter(Config* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1451,7 +1581,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CEntityBase* amo(CEntityContainer* value0, VString* value1);
+	public unsafe static extern CEntityBase* CEntityContainer_CreateEntity(CEntityContainer* value0, VString* value1);
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ShouldSkipNativeShutdown()
@@ -1916,7 +2046,7 @@ internal partial class Module1
 
 	internal unsafe static void ApplyParticleEmitRate(CParticle* thisPtr)
 	{
-		int effect = *(int*)((nint)thisPtr + 124);
+		nint effect = *(nint*)((nint)thisPtr + 124);
 		if (effect == 0)
 		{
 			return;
@@ -1930,7 +2060,7 @@ internal partial class Module1
 		{
 			value = 0u;
 		}
-		aja((VisParticleEffect_cl*)effect, (int)value);
+		VisParticleEffect_cl_SetVisibleBitmask((VisParticleEffect_cl*)effect, (int)value);
 	}
 
 	internal unsafe static void ExpandBoundingBox(VisBoundingBox_cl* thisPtr, VisBoundingBox_cl* bbox)
@@ -2164,6 +2294,14 @@ internal partial class Module1
 		return thisPtr;
 	}
 
+	internal unsafe static void SetAABoxConstraintSize(VisParticleConstraintAABox_cl* thisPtr, float x, float y, float z)
+	{
+		VisVector_cl* extents = &thisPtr->m_vHalfExtents;
+		extents->x = (float)(x * 0.5);
+		extents->y = (float)(y * 0.5);
+		extents->z = (float)(z * 0.5);
+	}
+
 	internal unsafe static void InitTriggerRadius(CTrigger* thisPtr, float radius, float height)
 	{
 		float* radiusField = (float*)((nint)thisPtr + 96);
@@ -2171,7 +2309,7 @@ internal partial class Module1
 		*(float*)((nint)thisPtr + 100) = (float)((double)(*radiusField) * (double)(*radiusField));
 		*(float*)((nint)thisPtr + 104) = (float)(height * 0.5);
 		*(int*)((nint)thisPtr + 88) = 1;
-		ajw(thisPtr);
+		CTrigger_UpdateVisibilityCollectorNodes(thisPtr);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -2269,7 +2407,7 @@ internal partial class Module1
 			VString* stop = (VString*)(*last);
 			for (VString* item = (VString*)(*first); item != stop; item = (VString*)((nint)item + 4))
 			{
-				afl(item);
+				VString_Free(item);
 			}
 			VBaseDealloc_rel((void*)(*first));
 		}

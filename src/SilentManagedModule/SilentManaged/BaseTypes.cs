@@ -1,11 +1,8 @@
 using CSharpFramework;
-using CSharpFramework.Visitors;
 using CSharpFramework.Math;
 using CSharpFramework.Shapes;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using CSharpFramework.Serialization;
-using CSharpFramework.PropertyEditors;
 using ManagedFramework;
 
 namespace SilentManaged

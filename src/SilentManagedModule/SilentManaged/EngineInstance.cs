@@ -3,9 +3,6 @@ using CSharpFramework.Math;
 using ManagedFramework;
 using SilentManaged;
 using CSharpFramework;
-using ManagedBase;
-using CSharpFramework.Visitors;
-using CSharpFramework.Serialization;
 
 namespace SilentManaged
 {

@@ -1,16 +1,12 @@
 using System;
 using CSharpFramework;
-using CSharpFramework.Visitors;
 using CSharpFramework.Math;
 using CSharpFramework.Shapes;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Runtime.InteropServices;
-using CSharpFramework.Serialization;
-using CSharpFramework.PropertyEditors;
 using ManagedFramework;
 using SilentManaged;
-using ManagedBase;
 
 namespace SilentManaged
 {
@@ -121,11 +117,11 @@ namespace SilentManaged
 			if (m_eType == ConstraintType_e.Point)
 				(*((VisParticleConstraintPoint_cl*)m_pConstraint)).m_fRadius = fRadius;
 			if (m_eType == ConstraintType_e.XAxis || m_eType == ConstraintType_e.YAxis || m_eType == ConstraintType_e.ZAxis)
-				(*((VisParticleConstraintAxisAligned_cl*)m_pConstraint)).m_fRadius = fRadius;
+				(*((VisParticleConstraintInfCylinder_cl*)m_pConstraint)).m_fRadius = fRadius;
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleConstraintCyclone_cl*)m_pConstraint)).m_fTopRadius = fRadius;
+				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fTopRadius = fRadius;
 			if (m_eType == ConstraintType_e.GravityPoint)
-				(*((VisParticleConstraintGravityPoint_cl*)m_pConstraint)).m_fRadius = (fRadius > 1.0f) ? fRadius : 1.0f;
+				(*((VisParticleAffectorGravityPoint_cl*)m_pConstraint)).m_fRadius = (fRadius > 1.0f) ? fRadius : 1.0f;
 		}
 
 		unsafe public void SetInside(Boolean bStatus)
@@ -133,7 +129,7 @@ namespace SilentManaged
 			if (m_eType == ConstraintType_e.Sphere)
 				(*((VisParticleConstraintSphere_cl*)m_pConstraint)).m_bInside = bStatus;
 			if (m_eType == ConstraintType_e.XAxis || m_eType == ConstraintType_e.YAxis || m_eType == ConstraintType_e.ZAxis)
-				(*((VisParticleConstraintAxisAligned_cl*)m_pConstraint)).m_bInside = bStatus;
+				(*((VisParticleConstraintInfCylinder_cl*)m_pConstraint)).m_bInside = bStatus;
 			if (m_eType == ConstraintType_e.AABox)
 				(*((VisParticleConstraintAABox_cl*)m_pConstraint)).m_bInverted = bStatus;
 		}
@@ -175,29 +171,29 @@ namespace SilentManaged
 		unsafe public void SetIntensity(float fIntensity)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleConstraintFan_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fIntensity = fIntensity;
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleConstraintCyclone_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fIntensity = fIntensity;
 			if (m_eType == ConstraintType_e.GravityPoint)
-				(*((VisParticleConstraintGravityPoint_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				(*((VisParticleAffectorGravityPoint_cl*)m_pConstraint)).m_fIntensity = fIntensity;
 		}
 
 		unsafe public void SetConeAngle(float fAngle)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleConstraintFan_cl*)m_pConstraint)).m_fConeAngleDeg = fAngle;
+				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fConeAngleDeg = fAngle;
 		}
 
 		unsafe public void SetLength(float fLength)
 		{
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleConstraintCyclone_cl*)m_pConstraint)).m_fHeight = fLength;
+				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fHeight = fLength;
 		}
 
 		unsafe public void SetRandomness(float fVariation)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleConstraintFan_cl*)m_pConstraint)).m_fVariationDeg = fVariation;
+				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fVariationDeg = fVariation;
 		}
 
 		unsafe public void SetAffectBitmask(UInt32 iMask)

@@ -1,13 +1,9 @@
 using System;
 using CSharpFramework;
-using CSharpFramework.Visitors;
 using CSharpFramework.Math;
-using CSharpFramework.Serialization;
-using CSharpFramework.PropertyEditors;
 using System.Windows.Forms;
 using SilentManaged;
 using ManagedFramework;
-using ManagedBase;
 
 namespace SilentManaged
 {

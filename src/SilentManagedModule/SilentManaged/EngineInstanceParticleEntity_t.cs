@@ -1,12 +1,8 @@
 using System;
 using CSharpFramework;
-using CSharpFramework.Visitors;
 using CSharpFramework.Math;
 using CSharpFramework.Shapes;
-using CSharpFramework.Serialization;
-using CSharpFramework.PropertyEditors;
 using ManagedFramework;
-using ManagedBase;
 using SilentManaged;
 
 namespace SilentManaged
@@ -102,6 +98,11 @@ namespace SilentManaged
 			if (_pParticle == null) return;
 			if (_pParticle->m_pInstance != null)
 				Module1.ParticleEmitter_cl_Halt(_pParticle->m_pInstance, bStatus);
+		}
+
+		unsafe public bool IsHalted()
+		{
+			return Module1.ParticleEmitter_cl_IsHalted(_pParticle->m_pInstance);
 		}
 
 		unsafe public void AddConstraint(EngineInstanceConstraint pConstraint)

@@ -3,7 +3,6 @@ using CSharpFramework.Shapes;
 using System.Runtime.InteropServices;
 using CSharpFramework;
 using CSharpFramework.Math;
-using ManagedBase;
 
 namespace SilentManaged
 {

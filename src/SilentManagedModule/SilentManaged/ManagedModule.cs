@@ -11,7 +11,7 @@ namespace SilentManaged
 
 		unsafe public static int AdapterCount()
 		{
-			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+			Config* pVS = Module1.GetVideoSettings();
 
 			int resCount = Module1.VideoSettings_GetAdapterCount(pVS);
 
@@ -20,7 +20,7 @@ namespace SilentManaged
 
 		unsafe public static int GetAdapter()
 		{
-			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+			Config* pVS = Module1.GetVideoSettings();
 
 			int resCount = Module1.VideoSettings_GetAdapter(pVS);
 
@@ -29,14 +29,14 @@ namespace SilentManaged
 
 		unsafe public static void SetAdapter(int a_iAdapter)
 		{
-			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+			Config* pVS = Module1.GetVideoSettings();
 
 			Module1.VideoSettings_SetAdapter(pVS, a_iAdapter);
 		}
 
 		unsafe public static int ResolutionCount(int a_iAdapter)
 		{
-			VideoSettings_cl* pVS = Module1.GetVideoSettings();
+			Config* pVS = Module1.GetVideoSettings();
 
 			int resCount = Module1.VideoSettings_GetResolutionCount(pVS, a_iAdapter);
 
@@ -45,7 +45,7 @@ namespace SilentManaged
 
 		unsafe public static void CompileGame()
 		{
-			EditorLogic_cl* pCommonLogic = Module1.EditorLogic_cl_GetCommonLogic();
+			CGame* pCommonLogic = Module1.EditorLogic_cl_GetCommonLogic();
 			Module1.EditorLogic_cl_CompileGame(pCommonLogic);
 			EditorManager.Scene.UpdateView(true);
 		}
