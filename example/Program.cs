@@ -1,9 +1,38 @@
 // Does vForge's part: creates SilentManaged's engine instances and calls its functions, against the stand-ins.
 using System;
+using System.Runtime.InteropServices;
+using SilentManaged;
 
-class Program
+unsafe class Program
 {
+	[DllImport("VisionSDK.dll")]
+	static extern double VisionStandIn_Get(void* obj, string name);
+
+	[DllImport("VisionSDK.dll")]
+	static extern void VisionStandIn_Set(void* obj, string name, double value);
+
+	[DllImport("VisionSDK.dll")]
+	static extern void* GetVideoSettings();
+
+	[DllImport("VisionSDK.dll")]
+	static extern void* EditorLogic_cl_GetCommonLogic();
+
 	static void Main()
 	{
+		VisionStandIn_Set(GetVideoSettings(), "AdapterCount", 2);
+		VisionStandIn_Set(GetVideoSettings(), "ResolutionCount0", 5);
+		VisionStandIn_Set(GetVideoSettings(), "ResolutionCount1", 3);
+		ManagedModule.SetAdapter(1);
+		Console.WriteLine("adapters: {0}, chosen: {1}, resolutions of adapter 1: {2}",
+			ManagedModule.AdapterCount(), ManagedModule.GetAdapter(), ManagedModule.ResolutionCount(1));
+
+		ManagedModule.CompileGame();
+		ManagedModule.EnableShowGridCellInfos(true);
+		ManagedModule.ReloadLanguageFiles();
+		Console.WriteLine("game compiled {0} time(s), grid cell infos {1}, language files reloaded {2} {3} {4} {5} time(s)",
+			VisionStandIn_Get(EditorLogic_cl_GetCommonLogic(), "CompileCount"),
+			VisionStandIn_Get(GetVideoSettings(), "ShowGridCellInfos") != 0 ? "on" : "off",
+			VisionStandIn_Get(null, "LanguageFile1Reloads"), VisionStandIn_Get(null, "LanguageFile2Reloads"),
+			VisionStandIn_Get(null, "LanguageFile3Reloads"), VisionStandIn_Get(null, "LanguageFile4Reloads"));
 	}
 }
