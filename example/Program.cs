@@ -1,5 +1,6 @@
 // Does vForge's part: creates SilentManaged's engine instances and calls its functions, against the stand-ins.
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using SilentManaged;
 
@@ -34,5 +35,20 @@ unsafe class Program
 			VisionStandIn_Get(GetVideoSettings(), "ShowGridCellInfos") != 0 ? "on" : "off",
 			VisionStandIn_Get(null, "LanguageFile1Reloads"), VisionStandIn_Get(null, "LanguageFile2Reloads"),
 			VisionStandIn_Get(null, "LanguageFile3Reloads"), VisionStandIn_Get(null, "LanguageFile4Reloads"));
+
+		string modelFile = Path.GetTempFileName();
+		EngineInstanceEntity entity = new EngineInstanceEntity("barrel", modelFile);
+		entity.SetVisibleBitmask(0xF0);
+		entity.SetFarClipDistance(500);
+		Console.WriteLine("entity: visible bitmask 0x{0:X}, far clip {1}, model loaded {2}",
+			(UInt32)VisionStandIn_Get(entity.GetEntity(), "VisibleBitmask"),
+			VisionStandIn_Get(entity.GetEntity(), "FarClipDistance"), VisionStandIn_Get(entity.GetEntity(), "HasModel") != 0);
+
+		EngineInstanceCubemapEntity cubemap = new EngineInstanceCubemapEntity("cubemap", modelFile);
+		File.Delete(modelFile);
+		cubemap.SetBlurPasses(3);
+		cubemap.UpdateCubemap();
+		Console.WriteLine("cubemap: blur passes {0}, updated {1} time(s)",
+			VisionStandIn_Get(cubemap.GetEntity(), "BlurPasses"), VisionStandIn_Get(cubemap.GetEntity(), "CubemapUpdates"));
 	}
 }

@@ -9,6 +9,9 @@
  *     device, set by the host), Adapter, ShowGridCellInfos
  *   common logic (EditorLogic_cl_GetCommonLogic): CompileCount
  *   the game itself (obj NULL): LanguageFile1Reloads ... LanguageFile4Reloads
+ *   an entity: HasModel, VisibleBitmask, LightInfluenceBitmask, CastDynamicShadows, FarClipDistance,
+ *     PrimarySortingKey, LightmapGranularity; as a cubemap: BlurPasses, AutoGenMipMaps, RenderFilterMask,
+ *     NearClipPlane, FarClipPlane, CubemapUpdates
  */
 #include <stdbool.h>
 #include <stdio.h>
@@ -22,6 +25,24 @@ typedef struct StoreEntry
 	double value;
 	struct StoreEntry* next;
 } StoreEntry;
+
+typedef struct
+{
+	bool m_bCastStaticShadows;
+} VisBaseEntity_cl;
+
+typedef struct
+{
+	VisBaseEntity_cl m_Base;
+	int m_iContinuousUpdate;
+	float m_fContinuousUpdateInterval;
+	int m_iContinuousUpdateCount;
+} CubeMapHandle_cl;
+
+typedef struct
+{
+	char* m_pString;
+} VString;
 
 static StoreEntry* g_pStore;
 
@@ -118,3 +139,94 @@ void ReloadLanguageFile1(void) { Count(NULL, "LanguageFile1Reloads"); }
 void ReloadLanguageFile2(void) { Count(NULL, "LanguageFile2Reloads"); }
 void ReloadLanguageFile3(void) { Count(NULL, "LanguageFile3Reloads"); }
 void ReloadLanguageFile4(void) { Count(NULL, "LanguageFile4Reloads"); }
+
+VString* VString_VString(VString* pThis, const char* szText)
+{
+	pThis->m_pString = strdup(szText);
+	return pThis;
+}
+
+void VString_Free(VString* pThis)
+{
+	free(pThis->m_pString);
+	pThis->m_pString = NULL;
+}
+
+static char g_EntityContainer;
+
+void* GetEntityContainer(void)
+{
+	return &g_EntityContainer;
+}
+
+/* every key makes a plain entity, large enough to serve as a cubemap */
+VisBaseEntity_cl* CEntityContainer_CreateEntity(void* pContainer, VString* pKey)
+{
+	return VBaseAlloc_rel(sizeof(CubeMapHandle_cl));
+}
+
+int VisBaseEntity_cl_SetMesh(VisBaseEntity_cl* pEntity, const char* szFile)
+{
+	FILE* pFile = fopen(szFile, "rb");
+	if (!pFile)
+		return 0;
+	fclose(pFile);
+	VisionStandIn_Set(pEntity, "HasModel", 1);
+	return 1;
+}
+
+void VisBaseEntity_cl_SetVisibleBitmask(VisBaseEntity_cl* pEntity, unsigned int iMask)
+{
+	VisionStandIn_Set(pEntity, "VisibleBitmask", iMask);
+}
+
+void VisBaseEntity_cl_SetLightInfluenceBitmask(VisBaseEntity_cl* pEntity, unsigned int iMask)
+{
+	VisionStandIn_Set(pEntity, "LightInfluenceBitmask", iMask);
+}
+
+void VisBaseEntity_cl_SetCastDynamicShadows(VisBaseEntity_cl* pEntity, int iStatus)
+{
+	VisionStandIn_Set(pEntity, "CastDynamicShadows", iStatus);
+}
+
+void VisBaseEntity_cl_SetFarClipDistance(VisBaseEntity_cl* pEntity, float fDist)
+{
+	VisionStandIn_Set(pEntity, "FarClipDistance", fDist);
+}
+
+void VisBaseEntity_cl_SetPrimarySortingKey(VisBaseEntity_cl* pEntity, signed char iKey)
+{
+	VisionStandIn_Set(pEntity, "PrimarySortingKey", iKey);
+}
+
+void VisBaseEntity_cl_SetLightmapGranularity(VisBaseEntity_cl* pEntity, float fValue)
+{
+	VisionStandIn_Set(pEntity, "LightmapGranularity", fValue);
+}
+
+void VisCubemapEntity_cl_UpdateCubemap(CubeMapHandle_cl* pCubemap)
+{
+	Count(pCubemap, "CubemapUpdates");
+}
+
+void VisCubemapEntity_cl_SetClipPlanes(CubeMapHandle_cl* pCubemap, float fNear, float fFar)
+{
+	VisionStandIn_Set(pCubemap, "NearClipPlane", fNear);
+	VisionStandIn_Set(pCubemap, "FarClipPlane", fFar);
+}
+
+void VisCubemapEntity_cl_SetBlurPasses(CubeMapHandle_cl* pCubemap, int iPasses)
+{
+	VisionStandIn_Set(pCubemap, "BlurPasses", iPasses);
+}
+
+void VisCubemapEntity_cl_SetAutoGenMipMaps(CubeMapHandle_cl* pCubemap, bool bStatus)
+{
+	VisionStandIn_Set(pCubemap, "AutoGenMipMaps", bStatus);
+}
+
+void VisCubemapEntity_cl_SetRenderFilterMask(CubeMapHandle_cl* pCubemap, unsigned int iMask)
+{
+	VisionStandIn_Set(pCubemap, "RenderFilterMask", iMask);
+}

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using CSharpFramework.Math;
 using ManagedFramework;
 using SilentManaged;
@@ -12,6 +13,29 @@ namespace SilentManaged
 	/// </summary>
 	public class EngineInstanceEntity : ManagedFramework.IEngineInstanceObject3D
 	{
+		unsafe public EngineInstanceEntity(String objKey, String modelName)
+		{
+			m_pStrObjKey = objKey;
+			m_pStrModelName = modelName;
+			m_bVisible = true;
+			m_iVisibleBitmask = 0xFFFFFFFF;
+
+			IntPtr pKey = Marshal.StringToHGlobalAnsi(m_pStrObjKey);
+			VString sKey;
+			Module1.VString_VString(&sKey, (sbyte*)pKey);
+			CEntityBase* pEntity = Module1.CEntityContainer_CreateEntity(Module1.GetEntityContainer(), &sKey);
+			Module1.VString_Free(&sKey);
+			Marshal.FreeHGlobal(pKey);
+
+			IntPtr pModel = Marshal.StringToHGlobalAnsi(m_pStrModelName);
+			Module1.VisBaseEntity_cl_SetMesh((VisBaseEntity_cl*)pEntity, (sbyte*)pModel);
+			Marshal.FreeHGlobal(pModel);
+
+			m_pEntityWP = (EntityWeakPointer*)Module1.VBaseAlloc_rel((UInt32)sizeof(EntityWeakPointer));
+			m_pEntityWP->value = pEntity;
+			UpdateVisibleBitmask();
+		}
+
 		public override void SetVisible(bool bStatus)
 		{
 			m_bVisible = bStatus;

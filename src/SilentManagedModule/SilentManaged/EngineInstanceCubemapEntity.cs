@@ -12,6 +12,10 @@ namespace SilentManaged
 	/// </summary>
 	public class EngineInstanceCubemapEntity : EngineInstanceEntity
 	{
+		public EngineInstanceCubemapEntity(String objKey, String modelName) : base(objKey, modelName)
+		{
+		}
+
 		override public void SetScaling(float x, float y, float z)
 		{
 			// ignore scaling
