@@ -50,5 +50,17 @@ unsafe class Program
 		cubemap.UpdateCubemap();
 		Console.WriteLine("cubemap: blur passes {0}, updated {1} time(s)",
 			VisionStandIn_Get(cubemap.GetEntity(), "BlurPasses"), VisionStandIn_Get(cubemap.GetEntity(), "CubemapUpdates"));
+
+		EngineInstanceConstraint sphere = new EngineInstanceConstraint(EngineInstanceConstraint.ConstraintType_e.Sphere);
+		sphere.SetRadius(50);
+		sphere.SetPosition(1, 2, 3);
+		VisParticleConstraintSphere_cl* pSphere = (VisParticleConstraintSphere_cl*)sphere.GetConstraint();
+		Console.WriteLine("sphere constraint: radius {0}, at ({1}, {2}, {3})", pSphere->m_fRadius,
+			VisionStandIn_Get(pSphere, "PositionX"), VisionStandIn_Get(pSphere, "PositionY"), VisionStandIn_Get(pSphere, "PositionZ"));
+
+		EngineInstanceConstraint box = new EngineInstanceConstraint(EngineInstanceConstraint.ConstraintType_e.AABox);
+		box.SetBoxSize(10, 20, 30);
+		VisVector_cl extents = ((VisParticleConstraintAABox_cl*)box.GetConstraint())->m_vHalfExtents;
+		Console.WriteLine("AABox constraint: half extents {0}, {1}, {2}", extents.x, extents.y, extents.z);
 	}
 }

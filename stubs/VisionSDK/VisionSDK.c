@@ -12,6 +12,7 @@
  *   an entity: HasModel, VisibleBitmask, LightInfluenceBitmask, CastDynamicShadows, FarClipDistance,
  *     PrimarySortingKey, LightmapGranularity; as a cubemap: BlurPasses, AutoGenMipMaps, RenderFilterMask,
  *     NearClipPlane, FarClipPlane, CubemapUpdates
+ *   any 3D object (a constraint, an effect): PositionX, PositionY, PositionZ, Yaw, Pitch, Roll
  */
 #include <stdbool.h>
 #include <stdio.h>
@@ -43,6 +44,14 @@ typedef struct
 {
 	char* m_pString;
 } VString;
+
+typedef struct
+{
+	int m_Reflection;
+	float m_ReflectionPersistance;
+	int m_iAffectionBitmask;
+	float m_ReflectionNoise;
+} VisParticleConstraint_cl;
 
 static StoreEntry* g_pStore;
 
@@ -229,4 +238,25 @@ void VisCubemapEntity_cl_SetAutoGenMipMaps(CubeMapHandle_cl* pCubemap, bool bSta
 void VisCubemapEntity_cl_SetRenderFilterMask(CubeMapHandle_cl* pCubemap, unsigned int iMask)
 {
 	VisionStandIn_Set(pCubemap, "RenderFilterMask", iMask);
+}
+
+void VisObject3D_cl_SetPosition(void* pObject, float x, float y, float z)
+{
+	VisionStandIn_Set(pObject, "PositionX", x);
+	VisionStandIn_Set(pObject, "PositionY", y);
+	VisionStandIn_Set(pObject, "PositionZ", z);
+}
+
+void VisObject3D_cl_SetOrientation(void* pObject, float yaw, float pitch, float roll)
+{
+	VisionStandIn_Set(pObject, "Yaw", yaw);
+	VisionStandIn_Set(pObject, "Pitch", pitch);
+	VisionStandIn_Set(pObject, "Roll", roll);
+}
+
+VisParticleConstraint_cl* VisParticleConstraint_cl_VisParticleConstraint_cl(VisParticleConstraint_cl* pThis, int eReflection, float fPersistance)
+{
+	pThis->m_Reflection = eReflection;
+	pThis->m_ReflectionPersistance = fPersistance;
+	return pThis;
 }

@@ -57,6 +57,24 @@ namespace SilentManaged
 			m_fBoxX = 0.0f;
 		}
 
+		unsafe public EngineInstanceConstraint(ConstraintType_e eType) : this()
+		{
+			UInt32 iSize = (UInt32)(eType switch
+			{
+				ConstraintType_e.GroundPlane => sizeof(VisParticleConstraintGroundPlane_cl),
+				ConstraintType_e.Plane => sizeof(VisParticleConstraintPlane_cl),
+				ConstraintType_e.Sphere => sizeof(VisParticleConstraintSphere_cl),
+				ConstraintType_e.AABox => sizeof(VisParticleConstraintAABox_cl),
+				ConstraintType_e.Fan => sizeof(VisParticleAffectorFan_cl),
+				ConstraintType_e.Cyclone => sizeof(VisParticleAffectorCyclone_cl),
+				ConstraintType_e.Point => sizeof(VisParticleConstraintPoint_cl),
+				ConstraintType_e.GravityPoint => sizeof(VisParticleAffectorGravityPoint_cl),
+				_ => sizeof(VisParticleConstraintInfCylinder_cl)
+			});
+			m_pConstraint = Module1.VisParticleConstraint_cl_VisParticleConstraint_cl((VisParticleConstraint_cl*)Module1.VBaseAlloc_rel(iSize), (Int32)ConstraintReflectionType_e.Bounce, 1.0f);
+			m_eType = eType;
+		}
+
 		override public void SetVisible(Boolean bStatus)
 		{
 			// ignore this, can't be set
