@@ -62,5 +62,19 @@ unsafe class Program
 		box.SetBoxSize(10, 20, 30);
 		VisVector_cl extents = ((VisParticleConstraintAABox_cl*)box.GetConstraint())->m_vHalfExtents;
 		Console.WriteLine("AABox constraint: half extents {0}, {1}, {2}", extents.x, extents.y, extents.z);
+
+		string effectFile = Path.GetTempFileName();
+		EngineInstanceParticle particle = new EngineInstanceParticle(effectFile);
+		File.Delete(effectFile);
+		particle.SetVisible(true);
+		particle.SetVisibleBitmask(0x0F);
+		particle.SetScaling(1, 2, 3);
+		particle.AddConstraint(sphere);
+		particle.AddConstraint(box);
+		particle.RemoveConstraint(box);
+		void* pEffect = particle.GetObject3D();
+		Console.WriteLine("particle effect: visible bitmask 0x{0:X}, scaling {1}, constraints {2}",
+			(UInt32)VisionStandIn_Get(pEffect, "VisibleBitmask"), VisionStandIn_Get(pEffect, "UniformScaling"),
+			VisionStandIn_Get(pEffect, "ConstraintCount"));
 	}
 }

@@ -13,6 +13,7 @@
  *     PrimarySortingKey, LightmapGranularity; as a cubemap: BlurPasses, AutoGenMipMaps, RenderFilterMask,
  *     NearClipPlane, FarClipPlane, CubemapUpdates
  *   any 3D object (a constraint, an effect): PositionX, PositionY, PositionZ, Yaw, Pitch, Roll
+ *   a particle effect: VisibleBitmask, UniformScaling, Paused, Halted, Restarts, ConstraintCount
  */
 #include <stdbool.h>
 #include <stdio.h>
@@ -52,6 +53,20 @@ typedef struct
 	int m_iAffectionBitmask;
 	float m_ReflectionNoise;
 } VisParticleConstraint_cl;
+
+typedef struct __attribute__((packed))
+{
+	char m_Unknown[124];
+	void* m_pInstance;
+	int m_iVisibilityFlags;
+	bool m_bExternallyHidden;
+} CParticle;
+
+typedef struct
+{
+	VisParticleConstraint_cl** m_pConstraints;
+	int m_iConstraintCount;
+} VisParticleEffect_cl;
 
 static StoreEntry* g_pStore;
 
@@ -259,4 +274,92 @@ VisParticleConstraint_cl* VisParticleConstraint_cl_VisParticleConstraint_cl(VisP
 	pThis->m_Reflection = eReflection;
 	pThis->m_ReflectionPersistance = fPersistance;
 	return pThis;
+}
+
+CParticle* CParticle_CParticle(CParticle* pThis)
+{
+	pThis->m_pInstance = NULL;
+	return pThis;
+}
+
+bool CParticle_LoadEffect(CParticle* pThis, const char* szFile)
+{
+	FILE* pFile = fopen(szFile, "rb");
+	if (!pFile)
+		return false;
+	fclose(pFile);
+	pThis->m_pInstance = VBaseAlloc_rel(sizeof(VisParticleEffect_cl));
+	return true;
+}
+
+void VisParticleEffect_cl_SetVisibleBitmask(VisParticleEffect_cl* pEffect, unsigned int iMask)
+{
+	VisionStandIn_Set(pEffect, "VisibleBitmask", iMask);
+}
+
+void ParticleEmitter_cl_SetOrientation(CParticle* pParticle, float yaw, float pitch, float roll)
+{
+	VisObject3D_cl_SetOrientation(pParticle->m_pInstance, yaw, pitch, roll);
+}
+
+void ParticleEmitter_cl_SetUniformScaling(VisParticleEffect_cl* pEffect, float fScale)
+{
+	VisionStandIn_Set(pEffect, "UniformScaling", fScale);
+}
+
+void ParticleEmitter_cl_Restart(VisParticleEffect_cl* pEffect, bool bRespawn)
+{
+	Count(pEffect, "Restarts");
+}
+
+void ParticleEmitter_cl_Pause(VisParticleEffect_cl* pEffect, bool bStatus)
+{
+	VisionStandIn_Set(pEffect, "Paused", bStatus);
+}
+
+void ParticleEmitter_cl_Halt(VisParticleEffect_cl* pEffect, bool bStatus)
+{
+	VisionStandIn_Set(pEffect, "Halted", bStatus);
+}
+
+bool ParticleEmitter_cl_IsHalted(VisParticleEffect_cl* pEffect)
+{
+	return VisionStandIn_Get(pEffect, "Halted") != 0;
+}
+
+static int FindConstraint(VisParticleEffect_cl* pEffect, VisParticleConstraint_cl* pConstraint)
+{
+	for (int i = 0; i < pEffect->m_iConstraintCount; i++)
+		if (pEffect->m_pConstraints[i] == pConstraint)
+			return i;
+	return -1;
+}
+
+void ParticleEmitter_cl_AddConstraint(VisParticleEffect_cl* pEffect, VisParticleConstraint_cl* pConstraint)
+{
+	if (FindConstraint(pEffect, pConstraint) >= 0)
+		return;
+	pEffect->m_pConstraints = realloc(pEffect->m_pConstraints, (pEffect->m_iConstraintCount + 1) * sizeof(VisParticleConstraint_cl*));
+	pEffect->m_pConstraints[pEffect->m_iConstraintCount++] = pConstraint;
+	VisionStandIn_Set(pEffect, "ConstraintCount", pEffect->m_iConstraintCount);
+}
+
+/* no particles are simulated here, so there is no last bounding box to grow */
+void ParticleEmitter_cl_ComputeLastBoundingBox(VisParticleEffect_cl* pEffect, VisParticleConstraint_cl* pConstraint, bool bOnlyThis)
+{
+}
+
+void ParticleEmitter_cl_RemoveConstraint(VisParticleEffect_cl* pEffect, VisParticleConstraint_cl* pConstraint)
+{
+	int i = FindConstraint(pEffect, pConstraint);
+	if (i < 0)
+		return;
+	pEffect->m_pConstraints[i] = pEffect->m_pConstraints[--pEffect->m_iConstraintCount];
+	VisionStandIn_Set(pEffect, "ConstraintCount", pEffect->m_iConstraintCount);
+}
+
+void ParticleEmitter_cl_RemoveAllConstraints(VisParticleEffect_cl* pEffect)
+{
+	pEffect->m_iConstraintCount = 0;
+	VisionStandIn_Set(pEffect, "ConstraintCount", 0);
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using CSharpFramework;
 using CSharpFramework.Math;
 using CSharpFramework.Shapes;
@@ -14,6 +15,13 @@ namespace SilentManaged
 	{
 		#region ctors
 
+		unsafe public EngineInstanceParticle(String effectFile)
+		{
+			_pParticle = Module1.CParticle_CParticle((CParticle*)Module1.VBaseAlloc_rel((UInt32)sizeof(CParticle)));
+			IntPtr pFile = Marshal.StringToHGlobalAnsi(effectFile);
+			Module1.CParticle_LoadEffect(_pParticle, (sbyte*)pFile);
+			Marshal.FreeHGlobal(pFile);
+		}
 
 		// unmanaged instance handle
 		unsafe private CParticle* _pParticle;
