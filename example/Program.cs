@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
+using CSharpFramework.Math;
 using SilentManaged;
 
 unsafe class Program
@@ -76,5 +77,16 @@ unsafe class Program
 		Console.WriteLine("particle effect: visible bitmask 0x{0:X}, scaling {1}, constraints {2}",
 			(UInt32)VisionStandIn_Get(pEffect, "VisibleBitmask"), VisionStandIn_Get(pEffect, "UniformScaling"),
 			VisionStandIn_Get(pEffect, "ConstraintCount"));
+
+		EngineInstanceTrigger trigger = new EngineInstanceTrigger();
+		trigger.SetPosition(1, 2, 3);
+		trigger.SetOrientation(90, 0, 0);
+		trigger.SetRectangle(4, 6, 8);
+		trigger.SetFogStart(10);
+		trigger.SetFogEnd(200);
+		trigger.SetAutoTrigger(true);
+		BoundingBox bbox = new BoundingBox();
+		trigger.GetLocalBoundingBox(ref bbox);
+		Console.WriteLine("trigger: bounding box ({0}, {1}, {2}) to ({3}, {4}, {5})", bbox.X1, bbox.Y1, bbox.Z1, bbox.X2, bbox.Y2, bbox.Z2);
 	}
 }

@@ -14,6 +14,7 @@
  *     NearClipPlane, FarClipPlane, CubemapUpdates
  *   any 3D object (a constraint, an effect): PositionX, PositionY, PositionZ, Yaw, Pitch, Roll
  *   a particle effect: VisibleBitmask, UniformScaling, Paused, Halted, Restarts, ConstraintCount
+ *   a trigger: VisibilityUpdates
  */
 #include <stdbool.h>
 #include <stdio.h>
@@ -362,4 +363,14 @@ void ParticleEmitter_cl_RemoveAllConstraints(VisParticleEffect_cl* pEffect)
 {
 	pEffect->m_iConstraintCount = 0;
 	VisionStandIn_Set(pEffect, "ConstraintCount", 0);
+}
+
+void* CTrigger_CTrigger(void* pThis)
+{
+	return pThis;
+}
+
+void CTrigger_UpdateVisibilityCollectorNodes(void* pTrigger)
+{
+	Count(pTrigger, "VisibilityUpdates");
 }

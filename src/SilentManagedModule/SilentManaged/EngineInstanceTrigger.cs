@@ -15,6 +15,11 @@ namespace SilentManaged
 
 		#endregion
 
+		unsafe public EngineInstanceTrigger()
+		{
+			_trigger = Module1.CTrigger_CTrigger((CTrigger*)Module1.VBaseAlloc_rel((UInt32)sizeof(CTrigger)));
+		}
+
 		public override void SetVisible(bool bStatus)
 		{
 			_isVisible = bStatus;
