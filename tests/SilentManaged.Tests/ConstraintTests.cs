@@ -103,15 +103,15 @@ public unsafe class ConstraintTests
 		VisParticleConstraintPlane_cl* pPlane = (VisParticleConstraintPlane_cl*)plane.GetConstraint();
 
 		plane.SetBoxSize(4, 6, 8);
-		Assert.Equal(1, pPlane->m_bUseBox);
+		Assert.Equal(0, pPlane->m_bUseBox);
 		Assert.Equal(4, pPlane->m_vBoxSize.x);
 		Assert.Equal(6, pPlane->m_vBoxSize.y);
 
 		plane.SetInfiniteExtent(false);
-		Assert.Equal(0, pPlane->m_bUseBox);
+		Assert.Equal(1, pPlane->m_bUseBox);
 
 		plane.SetBoxSize(0, 6, 8);
-		Assert.Equal(1, pPlane->m_bUseBox);
+		Assert.Equal(0, pPlane->m_bUseBox);
 		Assert.Equal(0, pPlane->m_vBoxSize.x);
 	}
 

@@ -161,7 +161,7 @@ namespace SilentManaged
 			{
 				VisParticleConstraintPlane_cl* pConstraint = (VisParticleConstraintPlane_cl*)m_pConstraint;
 
-				pConstraint->m_bUseBox = (Byte)((m_bInfinite || (m_fBoxX <= 0.0f) || (m_fBoxY <= 0.0f)) == true ? 1 : 0);
+				pConstraint->m_bUseBox = (Byte)((m_bInfinite || (m_fBoxX <= 0.0f) || (m_fBoxY <= 0.0f)) ? 0 : 1);
 				pConstraint->m_vBoxSize.x = m_fBoxX;
 				pConstraint->m_vBoxSize.y = m_fBoxY;
 			}
@@ -180,7 +180,7 @@ namespace SilentManaged
 			{
 				VisParticleConstraintPlane_cl* pConstraint = (VisParticleConstraintPlane_cl*)m_pConstraint;
 
-				pConstraint->m_bUseBox = (Byte)((m_bInfinite || (m_fBoxX <= 0.0f) || (m_fBoxY <= 0.0f)) == true ? 1 : 0);
+				pConstraint->m_bUseBox = (Byte)((m_bInfinite || (m_fBoxX <= 0.0f) || (m_fBoxY <= 0.0f)) ? 0 : 1);
 				pConstraint->m_vBoxSize.x = m_fBoxX;
 				pConstraint->m_vBoxSize.y = m_fBoxY;
 			}
