@@ -45,7 +45,7 @@ namespace SilentManaged
 		// implement abstract functions	
 		unsafe public override void* GetObject3D()
 		{
-			return (void*)GetEntity();
+			return GetEntity();
 		}
 		unsafe public void UpdateVisibleBitmask()
 		{
@@ -71,15 +71,14 @@ namespace SilentManaged
 		{
 			if (GetEntity() != null)
 			{
-				Int32 iMask = (bStatus ? (Int32)1 : (Int32)0);
-				Module1.VisBaseEntity_cl_SetCastDynamicShadows(GetEntity(), iMask);
+				Module1.VisBaseEntity_cl_SetCastDynamicShadows(GetEntity(), bStatus ? 1 : 0);
 			}
 		}
 		unsafe public void SetCastStaticShadows(Boolean bStatus)
 		{
 			if (GetEntity() != null)
 			{
-				((VisBaseEntity_cl*)GetEntity())->m_bCastStaticShadows = bStatus;
+				GetEntity()->m_bCastStaticShadows = bStatus;
 			}
 		}
 		unsafe public void SetFarClipDistance(float fDist)

@@ -105,7 +105,7 @@ namespace SilentManaged
 
 		unsafe override public void* GetObject3D()
 		{
-			return (void*)m_pConstraint;
+			return m_pConstraint;
 		}
 
 		[return: MarshalAs(UnmanagedType.I1)]
@@ -131,25 +131,25 @@ namespace SilentManaged
 		unsafe public void SetRadius(float fRadius)
 		{
 			if (m_eType == ConstraintType_e.Sphere)
-				(*((VisParticleConstraintSphere_cl*)m_pConstraint)).m_fRadius = fRadius;
+				((VisParticleConstraintSphere_cl*)m_pConstraint)->m_fRadius = fRadius;
 			if (m_eType == ConstraintType_e.Point)
-				(*((VisParticleConstraintPoint_cl*)m_pConstraint)).m_fRadius = fRadius;
+				((VisParticleConstraintPoint_cl*)m_pConstraint)->m_fRadius = fRadius;
 			if (m_eType == ConstraintType_e.XAxis || m_eType == ConstraintType_e.YAxis || m_eType == ConstraintType_e.ZAxis)
-				(*((VisParticleConstraintInfCylinder_cl*)m_pConstraint)).m_fRadius = fRadius;
+				((VisParticleConstraintInfCylinder_cl*)m_pConstraint)->m_fRadius = fRadius;
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fTopRadius = fRadius;
+				((VisParticleAffectorCyclone_cl*)m_pConstraint)->m_fTopRadius = fRadius;
 			if (m_eType == ConstraintType_e.GravityPoint)
-				(*((VisParticleAffectorGravityPoint_cl*)m_pConstraint)).m_fRadius = (fRadius > 1.0f) ? fRadius : 1.0f;
+				((VisParticleAffectorGravityPoint_cl*)m_pConstraint)->m_fRadius = (fRadius > 1.0f) ? fRadius : 1.0f;
 		}
 
 		unsafe public void SetInside(Boolean bStatus)
 		{
 			if (m_eType == ConstraintType_e.Sphere)
-				(*((VisParticleConstraintSphere_cl*)m_pConstraint)).m_bInside = bStatus;
+				((VisParticleConstraintSphere_cl*)m_pConstraint)->m_bInside = bStatus;
 			if (m_eType == ConstraintType_e.XAxis || m_eType == ConstraintType_e.YAxis || m_eType == ConstraintType_e.ZAxis)
-				(*((VisParticleConstraintInfCylinder_cl*)m_pConstraint)).m_bInside = bStatus;
+				((VisParticleConstraintInfCylinder_cl*)m_pConstraint)->m_bInside = bStatus;
 			if (m_eType == ConstraintType_e.AABox)
-				(*((VisParticleConstraintAABox_cl*)m_pConstraint)).m_bInverted = bStatus;
+				((VisParticleConstraintAABox_cl*)m_pConstraint)->m_bInverted = bStatus;
 		}
 
 		unsafe public void SetInfiniteExtent(Boolean bStatus)
@@ -189,29 +189,29 @@ namespace SilentManaged
 		unsafe public void SetIntensity(float fIntensity)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				((VisParticleAffectorFan_cl*)m_pConstraint)->m_fIntensity = fIntensity;
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				((VisParticleAffectorCyclone_cl*)m_pConstraint)->m_fIntensity = fIntensity;
 			if (m_eType == ConstraintType_e.GravityPoint)
-				(*((VisParticleAffectorGravityPoint_cl*)m_pConstraint)).m_fIntensity = fIntensity;
+				((VisParticleAffectorGravityPoint_cl*)m_pConstraint)->m_fIntensity = fIntensity;
 		}
 
 		unsafe public void SetConeAngle(float fAngle)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fConeAngleDeg = fAngle;
+				((VisParticleAffectorFan_cl*)m_pConstraint)->m_fConeAngleDeg = fAngle;
 		}
 
 		unsafe public void SetLength(float fLength)
 		{
 			if (m_eType == ConstraintType_e.Cyclone)
-				(*((VisParticleAffectorCyclone_cl*)m_pConstraint)).m_fHeight = fLength;
+				((VisParticleAffectorCyclone_cl*)m_pConstraint)->m_fHeight = fLength;
 		}
 
 		unsafe public void SetRandomness(float fVariation)
 		{
 			if (m_eType == ConstraintType_e.Fan)
-				(*((VisParticleAffectorFan_cl*)m_pConstraint)).m_fVariationDeg = fVariation;
+				((VisParticleAffectorFan_cl*)m_pConstraint)->m_fVariationDeg = fVariation;
 		}
 
 		unsafe public void SetAffectBitmask(UInt32 iMask)

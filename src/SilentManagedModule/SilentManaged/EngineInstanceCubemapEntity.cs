@@ -41,7 +41,7 @@ namespace SilentManaged
 		unsafe public void SetRenderFilterMask(UInt32	iMask)
 		{
 			CubeMapHandle_cl* pCubemap = (CubeMapHandle_cl*)GetEntity();
-			Module1.VisCubemapEntity_cl_SetRenderFilterMask(pCubemap, unchecked((Int32)(iMask)));
+			Module1.VisCubemapEntity_cl_SetRenderFilterMask(pCubemap, unchecked((Int32)iMask));
 		}
 		unsafe public void SetClipPlanes(float fNear, float fFar)
 		{
@@ -51,7 +51,7 @@ namespace SilentManaged
 		unsafe public void SetUpdateParams(Boolean bContinuous, float fInterval, Int32	iCount)
 		{
 			CubeMapHandle_cl* pCubemap = (CubeMapHandle_cl*)GetEntity();
-			pCubemap->m_iContinuousUpdate = bContinuous ? (Int32)1 : (Int32)0;
+			pCubemap->m_iContinuousUpdate = bContinuous ? 1 : 0;
 			pCubemap->m_fContinuousUpdateInterval = fInterval;
 			pCubemap->m_iContinuousUpdateCount = iCount;
 		}

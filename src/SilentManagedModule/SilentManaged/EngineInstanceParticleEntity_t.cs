@@ -47,8 +47,7 @@ namespace SilentManaged
 		{
 			if (_pParticle == null || _pParticle->m_pInstance == null)
 				return null;
-			VisObject3D_cl* pPart = _pParticle->m_pInstance;
-			return (void*)pPart;
+			return _pParticle->m_pInstance;
 		}
 
 		unsafe public override void SetOrientation(float yaw, float pitch, float roll)

@@ -72,13 +72,12 @@ namespace SilentManaged
 
 		unsafe public void SetRectangle(float width, float height, float depth)
 		{
-			CTrigger* pTrigger = _trigger;
-			pTrigger->m_vDimension.x = 0.5f * width;
-			pTrigger->m_vDimension.y = 0.5f * height;
-			pTrigger->m_vDimension.z = 0.5f * depth;
-			pTrigger->m_eDisplayType = 2;
+			_trigger->m_vDimension.x = 0.5f * width;
+			_trigger->m_vDimension.y = 0.5f * height;
+			_trigger->m_vDimension.z = 0.5f * depth;
+			_trigger->m_eDisplayType = 2;
 
-			Module1.CTrigger_UpdateVisibilityCollectorNodes(pTrigger);
+			Module1.CTrigger_UpdateVisibilityCollectorNodes(_trigger);
 		}
 		unsafe public void SetWeatherParticleLocalSpace(Boolean a_bLocalSpace)
 		{
@@ -168,8 +167,7 @@ namespace SilentManaged
 		}
 		unsafe public void SetCustomDamageType(Int32 damageType)
 		{
-			Int32 spieltypeS = damageType;
-			_trigger->m_iCustomDamageType = spieltypeS;
+			_trigger->m_iCustomDamageType = damageType;
 		}
 		unsafe public void SetRenderSky(Boolean a_bRender)
 		{

@@ -13,18 +13,14 @@ namespace SilentManaged
 		{
 			Config* pVS = Module1.GetVideoSettings();
 
-			int resCount = Module1.VideoSettings_GetAdapterCount(pVS);
-
-			return resCount;
+			return Module1.VideoSettings_GetAdapterCount(pVS);
 		}
 
 		unsafe public static int GetAdapter()
 		{
 			Config* pVS = Module1.GetVideoSettings();
 
-			int resCount = Module1.VideoSettings_GetAdapter(pVS);
-
-			return resCount;
+			return Module1.VideoSettings_GetAdapter(pVS);
 		}
 
 		unsafe public static void SetAdapter(int a_iAdapter)
@@ -38,9 +34,7 @@ namespace SilentManaged
 		{
 			Config* pVS = Module1.GetVideoSettings();
 
-			int resCount = Module1.VideoSettings_GetResolutionCount(pVS, a_iAdapter);
-
-			return resCount;
+			return Module1.VideoSettings_GetResolutionCount(pVS, a_iAdapter);
 		}
 
 		unsafe public static void CompileGame()
@@ -52,7 +46,7 @@ namespace SilentManaged
 		 
         unsafe public static void EnableShowGridCellInfos(System.Boolean a_bEnable)
         {
-            Module1.VideoSettings_SetShowGridCellInfos(Module1.GetVideoSettings(), (System.Boolean)a_bEnable);
+            Module1.VideoSettings_SetShowGridCellInfos(Module1.GetVideoSettings(), a_bEnable);
             EditorManager.Scene.UpdateView(true);
         }
 
