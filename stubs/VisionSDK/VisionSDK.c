@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Vision engine and the game's engine plug-in (VisionSDK.dll), built into libVisionSDK.so.
- * It exports the entry points that SilentManaged's jobs call, under the names Module1.cs declares, and keeps
+ * It exports the entry points that SilentManaged calls, under the names Module1.cs declares, and keeps
  * each object's engine-side state in a store that a host reads and sets by name:
  *   double VisionStandIn_Get(void* obj, const char* name);
  *   void VisionStandIn_Set(void* obj, const char* name, double value);
