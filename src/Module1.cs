@@ -57,15 +57,15 @@ internal partial class Module1
 
 	internal static bool er;
 
-	internal static int es;
+	internal static int ModuleLoadCount;
 
 	internal static bool ev;
 
-	internal unsafe static delegate*<void>* ft;
+	internal unsafe static delegate*<void>* __onexitbegin_m;
 
-	internal unsafe static delegate*<void>* fu;
+	internal unsafe static delegate*<void>* __onexitend_m;
 
-	internal static uint fs;
+	internal static uint __exit_list_size;
 
 	internal static float mk;
 
@@ -97,35 +97,35 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void vy();
+	public unsafe static extern void InitializeDefaultAppDomain();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void wm(LanguageSupport* value0);
+	public unsafe static extern void InitializeNativeModule(LanguageSupport* value0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void wp();
+	public unsafe static extern void UninitializeNativeModule();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern object xg();
+	public static extern object GetFiberObject();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void xf(object value0);
+	public unsafe static extern void SetFiberObject(object value0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void xh();
+	public unsafe static extern void FreeFiberObject();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void acr();
+	public unsafe static extern void ThrowLengthError();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void* acv(uint value0, int value1);
+	public unsafe static extern void* AllocateElements(uint value0, int value1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -152,12 +152,12 @@ internal partial class Module1
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void adb(string value0, Exception value1);
+	public unsafe static extern void ThrowModuleLoadException(string value0, Exception value1);
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void adb(string value0);
+	public unsafe static extern void ThrowModuleLoadException(string value0);
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -167,12 +167,12 @@ internal partial class Module1
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ade(Exception value0, Exception value1);
+	public unsafe static extern void ThrowNestedModuleLoadException(Exception value0, Exception value1);
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void adf(EventHandler value0);
+	public unsafe static extern void RegisterDomainUnloadHandler(EventHandler value0);
 
 	[DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -291,7 +291,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ady(VRefTarget* value0);
+	public unsafe static extern void VRefTarget_AddRef(VRefTarget* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -301,17 +301,17 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aea(VPList* value0);
+	public unsafe static extern void VPList_Release(VPList* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aeb(VRefTarget* value0);
+	public unsafe static extern void VRefTarget_Release(VRefTarget* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aec(VManagedResource* value0);
+	public unsafe static extern void VManagedResource_Release(VManagedResource* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -895,7 +895,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void aim(VisObject3D_cl* value0);
+	public unsafe static extern void VisObject3D_cl_UpdateRotationMatrix(VisObject3D_cl* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1101,7 +1101,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ajq(VisParticleConstraint_cl* value0);
+	public unsafe static extern void VisParticleConstraint_cl_Release(VisParticleConstraint_cl* value0);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1141,7 +1141,7 @@ internal partial class Module1
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern VString* afa(VString* value0, VString* value1);
+	public unsafe static extern VString* VString_Assign(VString* value0, VString* value1);
 
 	[DllImport("VisionSDK.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1655,14 +1655,14 @@ internal partial class Module1
 	internal unsafe static void FailInitAppDomain(LanguageSupport* pNative)
 	{
 		SetGcHandleTarget((NativeHandleSlot*)pNative, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		vy();
+		InitializeDefaultAppDomain();
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void FailUnloadRegistration(LanguageSupport* pNative)
 	{
 		SetGcHandleTarget((NativeHandleSlot*)pNative, "The C++ module failed to load during registration for the unload events.\n");
-		adf(OnAppDomainUnload);
+		RegisterDomainUnloadHandler(OnAppDomainUnload);
 	}
 
 	internal static void RunAppExitCallback()
@@ -1690,11 +1690,11 @@ internal partial class Module1
 	{
 		if (UnloadRegistered != 0 && Interlocked.Exchange(ref AppExitStarted, 1) == 0)
 		{
-			bool flag = Interlocked.Decrement(ref es) == 0;
+			bool isLastLoad = Interlocked.Decrement(ref ModuleLoadCount) == 0;
 			_app_exit_callback();
-			if (flag)
+			if (isLastLoad)
 			{
-				wp();
+				UninitializeNativeModule();
 			}
 		}
 	}
@@ -1705,20 +1705,20 @@ internal partial class Module1
 	{
 		try
 		{
-			bool flag = Interlocked.Decrement(ref es) == 0;
+			bool isLastLoad = Interlocked.Decrement(ref ModuleLoadCount) == 0;
 			RunAppExitCallback();
-			if (flag)
+			if (isLastLoad)
 			{
-				wp();
+				UninitializeNativeModule();
 			}
 		}
 		catch (Exception e)
 		{
-			ade(innerException, e);
+			ThrowNestedModuleLoadException(innerException, e);
 		}
 		catch
 		{
-			ade(innerException, null);
+			ThrowNestedModuleLoadException(innerException, null);
 		}
 	}
 
@@ -1726,7 +1726,7 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	internal unsafe static void LoadNativeModule(LanguageSupport* pNative)
 	{
-		bool flag = false;
+		bool isCounted = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
@@ -1737,26 +1737,26 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref es);
-				flag = true;
+				Interlocked.Increment(ref ModuleLoadCount);
+				isCounted = true;
 			}
-			wm(pNative);
+			InitializeNativeModule(pNative);
 		}
 		catch (Exception e)
 		{
-			if (flag)
+			if (isCounted)
 			{
 				ReleaseFailedLoad(pNative, e);
 			}
-			adb(GetGcHandleTarget((NativeHandleSlot*)pNative), e);
+			ThrowModuleLoadException(GetGcHandleTarget((NativeHandleSlot*)pNative), e);
 		}
 		catch
 		{
-			if (flag)
+			if (isCounted)
 			{
 				ReleaseFailedLoad(pNative, null);
 			}
-			adb(GetGcHandleTarget((NativeHandleSlot*)pNative), (Exception)null);
+			ThrowModuleLoadException(GetGcHandleTarget((NativeHandleSlot*)pNative), (Exception)null);
 		}
 	}
 
@@ -1812,7 +1812,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool HasFiberValue()
 	{
-		if (xg() != null)
+		if (GetFiberObject() != null)
 		{
 			return true;
 		}
@@ -1826,7 +1826,7 @@ internal partial class Module1
 		{
 			object value = new object();
 			FiberData = (void*)0;
-			xf(value);
+			SetFiberObject(value);
 			FiberRefCount = 0;
 		}
 		FiberRefCount++;
@@ -1846,7 +1846,7 @@ internal partial class Module1
 		FiberRefCount--;
 		if (FiberRefCount == 0)
 		{
-			xh();
+			FreeFiberObject();
 		}
 	}
 
@@ -1857,9 +1857,9 @@ internal partial class Module1
 		if (AcquireFiber())
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			ft = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-			fu = ft;
-			fs = 32u;
+			__onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32u;
 			result = 1;
 		}
 		return result;
@@ -1891,25 +1891,25 @@ internal partial class Module1
 		return (delegate*<void*>)moduleHandle.ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer().ToPointer();
 	}
 
-	internal unsafe static void ReleaseResourceA(ax* thisPtr)
+	internal unsafe static void ReleaseManagedResource(ManagedResourcePtr* thisPtr)
 	{
 		if (*(int*)thisPtr != 0)
 		{
-			aec((VManagedResource*)(*(int*)thisPtr));
+			VManagedResource_Release((VManagedResource*)(*(int*)thisPtr));
 		}
 	}
 
-	internal unsafe static void ReleaseResourceB(ay* thisPtr)
+	internal unsafe static void ReleaseRefTarget(RefTargetPtr* thisPtr)
 	{
 		if (*(int*)thisPtr != 0)
 		{
-			aeb((VRefTarget*)(*(int*)thisPtr));
+			VRefTarget_Release((VRefTarget*)(*(int*)thisPtr));
 		}
 	}
 
 	internal unsafe static void ReleaseVPList(bf* thisPtr)
 	{
-		aea((VPList*)thisPtr);
+		VPList_Release((VPList*)thisPtr);
 	}
 
 	internal unsafe static VisBoundingBox_cl* InitBoundingBox(VisBoundingBox_cl* thisPtr)
@@ -2001,47 +2001,47 @@ internal partial class Module1
 
 	internal unsafe static void ReleasePointConstraint(VisParticleConstraintPoint_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseGroundPlaneConstraint(VisParticleConstraintGroundPlane_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleasePlaneConstraint(VisParticleConstraintPlane_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseSphereConstraint(VisParticleConstraintSphere_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseInfCylinderConstraint(VisParticleConstraintInfCylinder_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseAABoxConstraint(VisParticleConstraintAABox_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseFanAffector(VisParticleAffectorFan_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseCycloneAffector(VisParticleAffectorCyclone_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ReleaseGravityPointAffector(VisParticleAffectorGravityPoint_cl* thisPtr)
 	{
-		ajq((VisParticleConstraint_cl*)thisPtr);
+		VisParticleConstraint_cl_Release((VisParticleConstraint_cl*)thisPtr);
 	}
 
 	internal unsafe static void ApplyParticleEmitRate(CParticle* thisPtr)
@@ -2092,7 +2092,7 @@ internal partial class Module1
 
 	internal unsafe static VisVector_cl* GetObjectForwardVector(VisObject3D_cl* thisPtr, VisVector_cl* result)
 	{
-		aim(thisPtr);
+		VisObject3D_cl_UpdateRotationMatrix(thisPtr);
 		float* matrix = (float*)((nint)thisPtr + 136);
 		float num = matrix[2];
 		float num2 = matrix[5];
@@ -2107,7 +2107,7 @@ internal partial class Module1
 
 	internal unsafe static VisVector_cl* GetObjectRightVector(VisObject3D_cl* thisPtr, VisVector_cl* result)
 	{
-		aim(thisPtr);
+		VisObject3D_cl_UpdateRotationMatrix(thisPtr);
 		float* matrix = (float*)((nint)thisPtr + 136);
 		float num = matrix[1];
 		float num2 = matrix[4];
@@ -2313,7 +2313,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsSameHandle(std.co* thisPtr, std.co* other)
+	internal unsafe static bool IsSameIterator(std.co* thisPtr, std.co* other)
 	{
 		if (*(int*)thisPtr == 0 || *(int*)thisPtr != *(int*)other)
 		{
@@ -2324,16 +2324,16 @@ internal partial class Module1
 
 	internal unsafe static TriggerActor* CopyTriggerActor(TriggerActor* thisPtr, TriggerActor* other)
 	{
-		afa((VString*)thisPtr, (VString*)other);
+		VString_Assign((VString*)thisPtr, (VString*)other);
 		int* proxy = (int*)((nint)thisPtr + 4);
 		int otherProxy = *(int*)((nint)other + 4);
 		if (otherProxy != 0)
 		{
-			ady((VRefTarget*)otherProxy);
+			VRefTarget_AddRef((VRefTarget*)otherProxy);
 		}
 		if (*proxy != 0)
 		{
-			aeb((VRefTarget*)(*proxy));
+			VRefTarget_Release((VRefTarget*)(*proxy));
 		}
 		*proxy = otherProxy;
 		*(byte*)((nint)thisPtr + 8) = *(byte*)((nint)other + 8);
@@ -2386,11 +2386,11 @@ internal partial class Module1
 		uint num = 1073741823u;
 		if (((num > 0) ? num : 1u) < capacity)
 		{
-			acr();
+			ThrowLengthError();
 		}
 		else
 		{
-			*first = (int)acv(capacity, 0);
+			*first = (int)AllocateElements(capacity, 0);
 			*last = *first;
 			*end = *first + (int)capacity * 4;
 		}

@@ -72,8 +72,8 @@ public unsafe struct EntityWeakPointer { public CEntityBase* value; }
 public struct CString { public struct SStringData { } }
 public struct se_translator { public struct exception { } public struct no_memory { } public struct access_violation { } }
 
-public struct ax { }
-public struct ay { }
+public struct ManagedResourcePtr { }
+public struct RefTargetPtr { }
 public struct bf { }
 public struct CEntityBase { }
 public struct CEntityContainer { }
