@@ -1756,7 +1756,7 @@ internal partial class Module1
 			{
 				ReleaseFailedLoad(pNative, null);
 			}
-			ThrowModuleLoadException(GetGcHandleTarget((NativeHandleSlot*)pNative), (Exception)null);
+			ThrowModuleLoadException(GetGcHandleTarget((NativeHandleSlot*)pNative), null);
 		}
 	}
 
@@ -2046,21 +2046,21 @@ internal partial class Module1
 
 	internal unsafe static void ApplyParticleEmitRate(CParticle* thisPtr)
 	{
-		nint effect = *(nint*)((nint)thisPtr + 124);
-		if (effect == 0)
+		VisObject3D_cl* effect = thisPtr->m_pInstance;
+		if (effect == null)
 		{
 			return;
 		}
-		uint value;
-		if (*(byte*)((nint)thisPtr + 136) != 0)
+		int value;
+		if (thisPtr->m_bExternallyHidden)
 		{
-			value = (uint)(*(int*)((nint)thisPtr + 132));
+			value = thisPtr->m_iVisibilityFlags;
 		}
 		else
 		{
-			value = 0u;
+			value = 0;
 		}
-		VisParticleEffect_cl_SetVisibleBitmask((VisParticleEffect_cl*)effect, (int)value);
+		VisParticleEffect_cl_SetVisibleBitmask((VisParticleEffect_cl*)effect, value);
 	}
 
 	internal unsafe static void ExpandBoundingBox(VisBoundingBox_cl* thisPtr, VisBoundingBox_cl* bbox)
@@ -2094,13 +2094,10 @@ internal partial class Module1
 	{
 		VisObject3D_cl_UpdateRotationMatrix(thisPtr);
 		float* matrix = (float*)((nint)thisPtr + 136);
-		float num = matrix[2];
-		float num2 = matrix[5];
-		float num3 = matrix[8];
 		float* vector = (float*)result;
-		vector[0] = num;
-		vector[1] = num2;
-		vector[2] = num3;
+		vector[0] = matrix[2];
+		vector[1] = matrix[5];
+		vector[2] = matrix[8];
 		vector[3] = 1f;
 		return result;
 	}
@@ -2109,13 +2106,10 @@ internal partial class Module1
 	{
 		VisObject3D_cl_UpdateRotationMatrix(thisPtr);
 		float* matrix = (float*)((nint)thisPtr + 136);
-		float num = matrix[1];
-		float num2 = matrix[4];
-		float num3 = matrix[7];
 		float* vector = (float*)result;
-		vector[0] = num;
-		vector[1] = num2;
-		vector[2] = num3;
+		vector[0] = matrix[1];
+		vector[1] = matrix[4];
+		vector[2] = matrix[7];
 		vector[3] = 1f;
 		return result;
 	}
@@ -2143,24 +2137,18 @@ internal partial class Module1
 	{
 		float* a = (float*)thisPtr;
 		float* b = (float*)other;
-		float x = ((double)a[0] < (double)b[0]) ? a[0] : b[0];
-		a[0] = x;
-		float y = ((double)a[1] < (double)b[1]) ? a[1] : b[1];
-		a[1] = y;
-		float z = ((double)a[2] < (double)b[2]) ? a[2] : b[2];
-		a[2] = z;
+		a[0] = (a[0] < b[0]) ? a[0] : b[0];
+		a[1] = (a[1] < b[1]) ? a[1] : b[1];
+		a[2] = (a[2] < b[2]) ? a[2] : b[2];
 	}
 
 	internal unsafe static void MaxVector(VisVector_cl* thisPtr, VisVector_cl* other)
 	{
 		float* a = (float*)thisPtr;
 		float* b = (float*)other;
-		float x = ((double)a[0] > (double)b[0]) ? a[0] : b[0];
-		a[0] = x;
-		float y = ((double)a[1] > (double)b[1]) ? a[1] : b[1];
-		a[1] = y;
-		float z = ((double)a[2] > (double)b[2]) ? a[2] : b[2];
-		a[2] = z;
+		a[0] = (a[0] > b[0]) ? a[0] : b[0];
+		a[1] = (a[1] > b[1]) ? a[1] : b[1];
+		a[2] = (a[2] > b[2]) ? a[2] : b[2];
 	}
 
 	internal unsafe static float VectorLength(VVertex3f* v)
@@ -2208,12 +2196,9 @@ internal partial class Module1
 		float* a = (float*)thisPtr;
 		float* b = (float*)vec;
 		float* r = (float*)result;
-		float num = (float)((double)a[0] - (double)b[0]);
-		float num2 = (float)((double)a[1] - (double)b[1]);
-		float num3 = (float)((double)a[2] - (double)b[2]);
-		r[0] = num;
-		r[1] = num2;
-		r[2] = num3;
+		r[0] = a[0] - b[0];
+		r[1] = a[1] - b[1];
+		r[2] = a[2] - b[2];
 		r[3] = 1f;
 		return result;
 	}
@@ -2231,7 +2216,7 @@ internal partial class Module1
 	internal unsafe static bool IsBoxValid(VisBoundingBox_cl* thisPtr)
 	{
 		float* box = (float*)thisPtr;
-		return (double)box[4] >= (double)box[0] && (double)box[5] >= (double)box[1] && (double)box[6] >= (double)box[2];
+		return box[4] >= box[0] && box[5] >= box[1] && box[6] >= box[2];
 	}
 
 	internal unsafe static VisBoundingBox_cl* CopyBoundingBox(VisBoundingBox_cl* thisPtr, VisBoundingBox_cl* src)
@@ -2260,12 +2245,9 @@ internal partial class Module1
 	{
 		float* a = (float*)thisPtr;
 		float* r = (float*)result;
-		float num = (float)((double)a[0] * (double)value);
-		float num2 = (float)((double)a[1] * (double)value);
-		float num3 = (float)((double)a[2] * (double)value);
-		r[0] = num;
-		r[1] = num2;
-		r[2] = num3;
+		r[0] = a[0] * value;
+		r[1] = a[1] * value;
+		r[2] = a[2] * value;
 		r[3] = 1f;
 		return result;
 	}
@@ -2275,12 +2257,9 @@ internal partial class Module1
 		float* a = (float*)thisPtr;
 		float* b = (float*)vec;
 		float* r = (float*)result;
-		float num = (float)((double)a[0] + (double)b[0]);
-		float num2 = (float)((double)a[1] + (double)b[1]);
-		float num3 = (float)((double)a[2] + (double)b[2]);
-		r[0] = num;
-		r[1] = num2;
-		r[2] = num3;
+		r[0] = a[0] + b[0];
+		r[1] = a[1] + b[1];
+		r[2] = a[2] + b[2];
 		r[3] = 1f;
 		return result;
 	}
@@ -2288,27 +2267,26 @@ internal partial class Module1
 	internal unsafe static VisVector_cl* ScaleVector(VisVector_cl* thisPtr, float value)
 	{
 		float* a = (float*)thisPtr;
-		a[0] = (float)((double)a[0] * (double)value);
-		a[1] = (float)((double)a[1] * (double)value);
-		a[2] = (float)((double)a[2] * (double)value);
+		a[0] *= value;
+		a[1] *= value;
+		a[2] *= value;
 		return thisPtr;
 	}
 
 	internal unsafe static void SetAABoxConstraintSize(VisParticleConstraintAABox_cl* thisPtr, float x, float y, float z)
 	{
 		VisVector_cl* extents = &thisPtr->m_vHalfExtents;
-		extents->x = (float)(x * 0.5);
-		extents->y = (float)(y * 0.5);
-		extents->z = (float)(z * 0.5);
+		extents->x = x * 0.5f;
+		extents->y = y * 0.5f;
+		extents->z = z * 0.5f;
 	}
 
 	internal unsafe static void InitTriggerRadius(CTrigger* thisPtr, float radius, float height)
 	{
-		float* radiusField = (float*)((nint)thisPtr + 96);
-		*radiusField = radius;
-		*(float*)((nint)thisPtr + 100) = (float)((double)(*radiusField) * (double)(*radiusField));
-		*(float*)((nint)thisPtr + 104) = (float)(height * 0.5);
-		*(int*)((nint)thisPtr + 88) = 1;
+		*(float*)((nint)thisPtr + 96) = radius;
+		*(float*)((nint)thisPtr + 100) = radius * radius;
+		*(float*)((nint)thisPtr + 104) = height * 0.5f;
+		thisPtr->m_eDisplayType = 1;
 		CTrigger_UpdateVisibilityCollectorNodes(thisPtr);
 	}
 
@@ -2383,8 +2361,8 @@ internal partial class Module1
 		{
 			return false;
 		}
-		uint num = 1073741823u;
-		if (((num > 0) ? num : 1u) < capacity)
+		uint maxSize = 1073741823u;
+		if (maxSize < capacity)
 		{
 			ThrowLengthError();
 		}
