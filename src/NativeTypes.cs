@@ -72,8 +72,6 @@ public unsafe struct EntityWeakPointer { public CEntityBase* value; }
 public struct CString { public struct SStringData { } }
 public struct se_translator { public struct exception { } public struct no_memory { } public struct access_violation { } }
 
-public struct ManagedResourcePtr { }
-public struct RefTargetPtr { }
 public struct bf { }
 public struct CEntityBase { }
 public struct CEntityContainer { }
@@ -94,7 +92,9 @@ public struct IVObjectComponent { }
 public struct IVPhysicsParticleCollection_cl { }
 public struct IVRenderInterface { }
 public struct Manager { }
+public struct ManagedResourcePtr { }
 public struct ParticleGroupBase_cl { }
+public struct RefTargetPtr { }
 public struct tagPALETTEENTRY { }
 public struct TiXmlElement { }
 public struct TiXmlNode { }
